@@ -203,23 +203,23 @@ namespace GeneXus.Programs {
 
 namespace GeneXus.Programs {
    /// <summary>
-   /// Helper of the DEFAULT store, holding the POICross cursors. A select reads the table's columns in
-   /// the schema's order; insert and update take all 49 columns as ?1 ... ?49 in that order, the key
-   /// first, and the key cursors read only ?1 ... ?3.
+   /// Helper of the DEFAULT store, holding the POICross cursors: 0 inserts, 1 and 2 select the row, 3
+   /// checks the key, 4 updates, 5 deletes. A select reads the table's columns in the schema's order;
+   /// insert and update take all 49 columns as ?1 ... ?49 in that order, the key first, and the other
+   /// cursors read only the key, ?1 ... ?3.
    /// </summary>
    public class poicross_bc__default : DataStoreHelperBase, IDataStoreHelper
    {
       public ICursor[] getCursors( )
       {
          cursorDefinitions();
-         ICursor[] cursors = new ICursor[7]{
-             new ForEachCursor(def[0])
+         ICursor[] cursors = new ICursor[6]{
+             new UpdateCursor(def[0])
             ,new ForEachCursor(def[1])
             ,new ForEachCursor(def[2])
             ,new ForEachCursor(def[3])
             ,new UpdateCursor(def[4])
             ,new UpdateCursor(def[5])
-            ,new UpdateCursor(def[6])
          };
          return cursors ;
       }
@@ -230,14 +230,13 @@ namespace GeneXus.Programs {
       {
          if ( def == null )
          {
-            def = new CursorDef[7] {
-                new CursorDef("BC001Q2", "SELECT POI_dealer_number FROM POICross" + byKey)
+            def = new CursorDef[6] {
+                new CursorDef("BC001Q2", "INSERT INTO POICross VALUES(?1, ?2, ?3, ?4, ?5, ?6, ?7, ?8, ?9, ?10, ?11, ?12, ?13, ?14, ?15, ?16, ?17, ?18, ?19, ?20, ?21, ?22, ?23, ?24, ?25, ?26, ?27, ?28, ?29, ?30, ?31, ?32, ?33, ?34, ?35, ?36, ?37, ?38, ?39, ?40, ?41, ?42, ?43, ?44, ?45, ?46, ?47, ?48, ?49)")
                ,new CursorDef("BC001Q3", "SELECT * FROM POICross" + byKey)
                ,new CursorDef("BC001Q4", "SELECT * FROM POICross" + byKey)
                ,new CursorDef("BC001Q5", "SELECT POI_dealer_number FROM POICross" + byKey)
-               ,new CursorDef("BC001Q6", "INSERT INTO POICross VALUES(?1, ?2, ?3, ?4, ?5, ?6, ?7, ?8, ?9, ?10, ?11, ?12, ?13, ?14, ?15, ?16, ?17, ?18, ?19, ?20, ?21, ?22, ?23, ?24, ?25, ?26, ?27, ?28, ?29, ?30, ?31, ?32, ?33, ?34, ?35, ?36, ?37, ?38, ?39, ?40, ?41, ?42, ?43, ?44, ?45, ?46, ?47, ?48, ?49)")
-               ,new CursorDef("BC001Q7", "UPDATE POICross SET POI_order_date = ?4, POI_order_mode = ?5, POI_client_number = ?6, POI_customer_tax_number_rut = ?7, POI_customer_first_name = ?8, POI_customer_surname = ?9, POI_company_name = ?10, POI_customer_email = ?11, POI_reception_date = ?12, POI_recipt_date = ?13, POI_UploadFecha = ?14, POI_UploadHora = ?15, POI_vin = ?16, POI_customer_phone = ?17, POI_customer_address = ?18, POI_customer_salutation = ?19, POI_customer_city = ?20, POI_license_plate = ?21, POI_mileage = ?22, POI_brand = ?23, POI_first_registration_date = ?24, POI_model_code = ?25, POI_model_designation = ?26, POI_Micross_TipoDocto = ?27, POI_Micross_Giro = ?28, POI_Micross_CodeSII = ?29, POI_Micross_FolioSII = ?30, POI_Micross_FechaSII = ?31, POI_Micross_CarAdvisor = ?32, POI_Micross_TipoSII = ?33, POI_Micross_Descuento = ?34, POI_Micross_Neto = ?35, POI_Micross_Bruto = ?36, POI_service_advisor_name = ?37, POI_worker_name = ?38, POI_Labor = ?39, POI_Spare_part = ?40, POI_Spare_part_Lub = ?41, POI_Other = ?42, POI_Panol = ?43, POI_discount = ?44, POI_Neto = ?45, POI_Bruto = ?46, POI_recipt_number = ?47, POI_Homologado = ?48, POI_order_type_mode = ?49" + byKey)
-               ,new CursorDef("BC001Q8", "DELETE FROM POICross" + byKey)
+               ,new CursorDef("BC001Q6", "UPDATE POICross SET POI_order_date = ?4, POI_order_mode = ?5, POI_client_number = ?6, POI_customer_tax_number_rut = ?7, POI_customer_first_name = ?8, POI_customer_surname = ?9, POI_company_name = ?10, POI_customer_email = ?11, POI_reception_date = ?12, POI_recipt_date = ?13, POI_UploadFecha = ?14, POI_UploadHora = ?15, POI_vin = ?16, POI_customer_phone = ?17, POI_customer_address = ?18, POI_customer_salutation = ?19, POI_customer_city = ?20, POI_license_plate = ?21, POI_mileage = ?22, POI_brand = ?23, POI_first_registration_date = ?24, POI_model_code = ?25, POI_model_designation = ?26, POI_Micross_TipoDocto = ?27, POI_Micross_Giro = ?28, POI_Micross_CodeSII = ?29, POI_Micross_FolioSII = ?30, POI_Micross_FechaSII = ?31, POI_Micross_CarAdvisor = ?32, POI_Micross_TipoSII = ?33, POI_Micross_Descuento = ?34, POI_Micross_Neto = ?35, POI_Micross_Bruto = ?36, POI_service_advisor_name = ?37, POI_worker_name = ?38, POI_Labor = ?39, POI_Spare_part = ?40, POI_Spare_part_Lub = ?41, POI_Other = ?42, POI_Panol = ?43, POI_discount = ?44, POI_Neto = ?45, POI_Bruto = ?46, POI_recipt_number = ?47, POI_Homologado = ?48, POI_order_type_mode = ?49" + byKey)
+               ,new CursorDef("BC001Q7", "DELETE FROM POICross" + byKey)
             };
          }
       }

@@ -702,9 +702,9 @@ namespace GeneXus.Programs {
 				A1379POI_order_type_mode};
 				if ( IsIns( ) )
 				{
-					/* Using cursor BC001Q6 */
-					pr_default.execute(4, row);
-					if ( pr_default.getStatus(4) == 1 )
+					/* Using cursor BC001Q2 */
+					pr_default.execute(0, row);
+					if ( pr_default.getStatus(0) == 1 )
 					{
 						GX_msglist.addItem("Registro ya existe", "DuplicatePrimaryKey", 1, "");
 						AnyError = 1;
@@ -712,19 +712,17 @@ namespace GeneXus.Programs {
 				}
 				else
 				{
-					/* Using cursor BC001Q2 */
-					pr_default.execute(0, row);
-					if ( pr_default.getStatus(0) == 101 )
+					GetKey1Q128( ) ;
+					if ( RcdFound128 == 0 )
 					{
 						GX_msglist.addItem("Registro no existe", "RecordNotFound", 1, "");
 						AnyError = 1;
 					}
 					else
 					{
-						/* Using cursor BC001Q8 or BC001Q7 */
-						pr_default.execute(IsDlt( ) ? 6 : 5, row);
+						/* Using cursor BC001Q7 or BC001Q6 */
+						pr_default.execute(IsDlt( ) ? 5 : 4, row);
 					}
-					pr_default.close(0);
 				}
 				if ( AnyError == 0 )
 				{
@@ -1035,7 +1033,7 @@ namespace GeneXus.Programs {
 					BC001Q4_A1377POI_Homologado, BC001Q4_n1377POI_Homologado,
 					BC001Q4_A1379POI_order_type_mode, BC001Q4_n1379POI_order_type_mode
 				},
-				new Object[] {}, new Object[] {}, new Object[] {}, new Object[] {}
+				new Object[] {}, new Object[] {}, new Object[] {}
 			});
 			pr_sytavia = new GeneXus.Data.NTier.DataStoreProvider(context, new GeneXus.Programs.poicross_bc__sytavia(), new Object[][] {});
 			pr_azure = new GeneXus.Data.NTier.DataStoreProvider(context, new GeneXus.Programs.poicross_bc__azure(), new Object[][] {});
