@@ -131,9 +131,8 @@ namespace GeneXus.Data.NTier
             cmd.ExecuteNonQuery( ) ;
             return 0 ;
          }
-         catch ( SqliteException e ) when ( e.SqliteExtendedErrorCode == 1555 )
+         catch ( SqliteException e ) when ( e.SqliteExtendedErrorCode == SQLitePCL.raw.SQLITE_CONSTRAINT_PRIMARYKEY )
          {
-            /* SQLITE_CONSTRAINT_PRIMARYKEY */
             return 1 ;
          }
       }
